@@ -14,6 +14,8 @@ namespace Example04
         }
     }
 
+    public class Employee { public string Name { get; set; } }
+
     public class EmployeeList : List<Employee>
     {
     }
