@@ -24,8 +24,15 @@ namespace Example07
             Appointment appt = new Appointment();
             appt.EventDescription = "Sam's Birthday";
             // March 28 of the current year can fall on a Saturday or Sunday, in which case the
-            // setter throws and the description is set but no date is stored.
-            appt.EventDate = new DateTime(DateTime.Now.Year, 3, 28);
+            // setter's message is shown and the window shows the description with no date stored.
+            try
+            {
+                appt.EventDate = new DateTime(DateTime.Now.Year, 3, 28);
+            }
+            catch (ArgumentException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             this.DataContext = appt;
         }
     }
